@@ -1,0 +1,9 @@
+namespace Moswar
+{
+    /// <summary>
+    /// One doping of clsDopingArray.
+    /// </summary>
+    public class clsDoping
+    {
+    }
+}

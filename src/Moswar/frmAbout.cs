@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace Moswar
+{
+    public class frmAbout : Form
+    {
+    }
+}
