@@ -31,8 +31,9 @@ namespace App.Tests
             Assert.Equal(2 * text.Length, bytes.Length);
             Assert.Equal((byte)text[0], bytes[0]);
             Assert.Equal((byte)(text[0] >> 8), bytes[1]);
-            Assert.Equal(MD5.Create().ComputeHash(bytes), CryptoHelper.ComputeKeyHash());
-            Assert.Equal(16, CryptoHelper.ComputeKeyHash().Length);
+            byte[] hash = CryptoHelper.ComputeKeyHash();
+            Assert.Equal(16, hash.Length);
+            Assert.Equal(MD5.Create().ComputeHash(bytes), hash);
         }
     }
 }
