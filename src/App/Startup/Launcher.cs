@@ -27,9 +27,9 @@ namespace App.Startup
                 // The count includes this process, so Kill fires once a third copy with the same
                 // executable path is seen. At most two copies keep running.
                 int runningCount = 0;
-                foreach (Process ep in Process.GetProcessesByName(Application.ProductName))
+                foreach (Process process in Process.GetProcessesByName(Application.ProductName))
                 {
-                    if (ep.MainModule.FileName == Application.ExecutablePath)
+                    if (process.MainModule.FileName == Application.ExecutablePath)
                     {
                         runningCount++;
                     }
@@ -59,14 +59,14 @@ namespace App.Startup
             }
         }
 
-        static void OnThreadException(object e, ThreadExceptionEventArgs x)
+        static void OnThreadException(object sender, ThreadExceptionEventArgs e)
         {
-            LogException(x.Exception);
+            LogException(e.Exception);
         }
 
-        static void OnUnhandledException(object e, UnhandledExceptionEventArgs x)
+        static void OnUnhandledException(object sender, UnhandledExceptionEventArgs e)
         {
-            LogException((Exception)x.ExceptionObject);
+            LogException((Exception)e.ExceptionObject);
         }
 
         /// <summary>
@@ -75,9 +75,9 @@ namespace App.Startup
         /// </summary>
         static void LogException(Exception e)
         {
-            System.IO.StreamWriter ex = new System.IO.StreamWriter(ekNgiVcW2iNYsONrc4.Strings.evxVPHj08C(237964) + System.DateTime.Now.ToString(ekNgiVcW2iNYsONrc4.Strings.evxVPHj08C(238002)) + ekNgiVcW2iNYsONrc4.Strings.evxVPHj08C(238044));
-            ex.WriteLine(e);
-            ex.Close();
+            System.IO.StreamWriter writer = new System.IO.StreamWriter(ekNgiVcW2iNYsONrc4.Strings.evxVPHj08C(237964) + System.DateTime.Now.ToString(ekNgiVcW2iNYsONrc4.Strings.evxVPHj08C(238002)) + ekNgiVcW2iNYsONrc4.Strings.evxVPHj08C(238044));
+            writer.WriteLine(e);
+            writer.Close();
             if (Moswar.frmMain.BotThread.ThreadState != System.Threading.ThreadState.Unstarted)
             {
                 Moswar.frmMain.Bot.RestartBotInstance(true);
