@@ -37,9 +37,6 @@ namespace App.Security
 
         public static byte[] EncryptAes(byte[] clearData)
         {
-            byte[] encryptedData;
-            byte[] sourceData = clearData;
-
             // CBC with the default PKCS7 padding and 16-byte blocks. For example, 20 bytes give 32
             // and 16 bytes also give 32. The key and IV are fixed, so equal input gives equal
             // output.
@@ -50,10 +47,10 @@ namespace App.Security
             MemoryStream ms = new MemoryStream();
             CryptoStream cs = new CryptoStream(ms, cx, CryptoStreamMode.Write);
 
-            cs.Write(sourceData, 0, sourceData.Length);
+            cs.Write(clearData, 0, clearData.Length);
             cs.FlushFinalBlock();
 
-            encryptedData = ms.ToArray();
+            byte[] encryptedData = ms.ToArray();
             ms.Close();
             return encryptedData;
         }
@@ -66,8 +63,6 @@ namespace App.Security
         {
             try
             {
-                byte[] sourceData = encryptedData;
-
                 RijndaelManaged rm = new RijndaelManaged();
                 rm.Mode = CipherMode.CBC;
                 ICryptoTransform dx = rm.CreateDecryptor(eTXgEx3D84Cv5hOXl6.AppCore.e9NpYHU2DS, eTXgEx3D84Cv5hOXl6.AppCore.e9jphbGAq8);
@@ -75,7 +70,7 @@ namespace App.Security
                 MemoryStream ms = new MemoryStream();
                 CryptoStream cs = new CryptoStream(ms, dx, CryptoStreamMode.Write);
 
-                cs.Write(sourceData, 0, sourceData.Length);
+                cs.Write(encryptedData, 0, encryptedData.Length);
                 cs.FlushFinalBlock();
 
                 byte[] decryptedData = ms.ToArray();
